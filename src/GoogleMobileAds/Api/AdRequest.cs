@@ -1,0 +1,22 @@
+namespace GoogleMobileAds.Api
+{
+    /// <summary>
+    /// A request for an ad.
+    /// </summary>
+    public class AdRequest
+    {
+        /// <summary>
+        /// Builds an ad request.
+        /// </summary>
+        public class Builder
+        {
+            /// <summary>
+            /// Returns the request.
+            /// </summary>
+            public AdRequest Build()
+            {
+                return new AdRequest();
+            }
+        }
+    }
+}

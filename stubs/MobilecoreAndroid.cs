@@ -1,0 +1,13 @@
+// Stand-in for MobileCore's Android plugin, an ad service not rebuilt here: it prints the interstitial it would show.
+using System;
+using UnityEngine;
+
+namespace UnityAndroid
+{
+    public class MobilecoreAndroid
+    {
+        public MobilecoreAndroid(string devHash, int logLevel, GameObject listener, string[] adUnits) { }
+
+        public void ShowInterstitial() => Console.WriteLine("MobileCore interstitial shown");
+    }
+}
