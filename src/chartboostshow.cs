@@ -32,6 +32,10 @@ public class chartboostshow : MonoBehaviour {
 			mMobilecoreAndroid.ShowInterstitial ();
 		}
 	}
+	void OnDestroy()
+	{
+		bannerView.Destroy ();
+	}
 	private void RequestBanner()
 	{
 		string adUnitId = "YOUR_ADMOB_BANNER_AD_UNIT_ID";

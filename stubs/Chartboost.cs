@@ -1,4 +1,4 @@
-// Stand-in for the Chartboost SDK, an ad service not rebuilt here: it prints the interstitial it would show.
+// Stand-in for the Chartboost SDK: it prints the interstitial it would show.
 using System;
 using System.Collections.Generic;
 

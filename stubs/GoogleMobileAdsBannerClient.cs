@@ -1,4 +1,4 @@
-// Stand-in for the native Google Mobile Ads SDK, an ad service not rebuilt here: it prints the banner it is asked for.
+// Stand-in for the native Google Mobile Ads SDK: it prints the banner it is asked for.
 using System;
 using GoogleMobileAds.Api;
 
@@ -20,6 +20,6 @@ namespace GoogleMobileAds.Common
 
         public void ShowBannerView() { }
         public void HideBannerView() { }
-        public void DestroyBannerView() { }
+        public void DestroyBannerView() => Console.WriteLine("Banner destroyed: " + banner);
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for MobileCore's Android plugin, an ad service not rebuilt here: it prints the interstitial it would show.
+// Stand-in for MobileCore's Android plugin: it prints the interstitial it would show.
 using System;
 using UnityEngine;
 

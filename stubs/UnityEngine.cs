@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine, which is not rebuilt here: only what the scripts call.
+// Stand-in for the Unity engine: only what the scripts call.
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -31,6 +31,8 @@ namespace UnityEngine
         public GameObject gameObject { get; internal set; }
 
         public void Invoke(string methodName, float time) => pending.Add((clock + time, this, methodName));
+
+        public static void Destroy(MonoBehaviour obj) => obj.Call("OnDestroy");
 
         public static void Run(float seconds)
         {

@@ -10,9 +10,6 @@ namespace GoogleMobileAds.Api
         /// </summary>
         public class Builder
         {
-            /// <summary>
-            /// Returns the request.
-            /// </summary>
             public AdRequest Build()
             {
                 return new AdRequest();

@@ -25,5 +25,13 @@ namespace GoogleMobileAds.Api
         {
             client.LoadAd(request);
         }
+
+        /// <summary>
+        /// Destroys the banner.
+        /// </summary>
+        public void Destroy()
+        {
+            client.DestroyBannerView();
+        }
     }
 }
